@@ -288,9 +288,9 @@ namespace IpCameraSearcher
         /// On a modal form, any value other than None closes it and makes ShowDialog return that
         /// value, which also raises FormClosing and so _logic.Close.
         /// </summary>
-        void ISearchIpRangeForm.Close(DialogResult diaogResult)
+        void ISearchIpRangeForm.Close(DialogResult dialogResult)
         {
-            DialogResult = diaogResult;
+            DialogResult = dialogResult;
         }
 
         public void ShowModelLabel()

@@ -180,21 +180,21 @@ namespace IpCameraSearcher
 
         private static string GetSubnetEndIpAddress(string machineIpAddress)
         {
-            string[] octates = GetOctets(machineIpAddress);
-            octates[3] = "255";
-            return CreateIpAddress(octates);
+            string[] octets = GetOctets(machineIpAddress);
+            octets[3] = "255";
+            return CreateIpAddress(octets);
         }
 
         private static string GetSubnetStartIpAddress(string machineIpAddress)
         {
-            string[] octates = GetOctets(machineIpAddress);
-            octates[3] = "0";
-            return CreateIpAddress(octates);
+            string[] octets = GetOctets(machineIpAddress);
+            octets[3] = "0";
+            return CreateIpAddress(octets);
         }
 
-        private static string CreateIpAddress(IList<string> octates)
+        private static string CreateIpAddress(IList<string> octets)
         {
-            return string.Format("{0}.{1}.{2}.{3}", octates[0], octates[1], octates[2], octates[3]);
+            return string.Format("{0}.{1}.{2}.{3}", octets[0], octets[1], octets[2], octets[3]);
         }
 
         private IIPCameraModel GetIpCameraModel()
