@@ -218,13 +218,12 @@ namespace IpCameraSearcher
             switch (valueChangedEventArgs.Octet)
             {
                 case Octet.First:
-                    string endIpAddressFirstOctet = _ui.EndIPAddressFirstOctetText;
-                    if (IsInvalidOctet(endIpAddressFirstOctet))
+                    if (IsInvalidOctet(_ui.EndIPAddressFirstOctetText))
                     {
                         break;
                     }
 
-                    _ui.StartIPAddressFirstOctetText = endIpAddressFirstOctet;
+                    _ui.StartIPAddressFirstOctetText = _ui.EndIPAddressFirstOctetText;
                     break;
                 case Octet.Second:
                     if (IsInvalidOctet(_ui.EndIPAddressSecondOctetText))
